@@ -1,0 +1,7 @@
+namespace Eco.Persistence.Configuration
+{
+	public class SqlDatabaseConfig
+	{
+		public int MaxIdentifierLength { get; set; }
+	}
+}
